@@ -29,16 +29,17 @@ namespace DorneVex
 		private System.ComponentModel.IContainer components;
 
 		/// <summary>
-		/// Each EventHandler field has a matching parameterless delegate type below; the event
-		/// provider's add and remove methods take those delegate types, not EventHandler.
+		/// Each EventHandler field has a matching delegate type below; the event provider's add and
+		/// remove methods take those delegate types, not EventHandler. All but ParameterChanged pass
+		/// the event's value by reference, as the __BaseDtmMain source does.
 		/// </summary>
 		public System.EventHandler OnLockDataSetEvent;
 
-		public delegate void __BaseDtmMain_LockDataSetEventHandler();
+		public delegate void __BaseDtmMain_LockDataSetEventHandler(ref string value);
 
 		public System.EventHandler OnUnlockDataSetEvent;
 
-		public delegate void __BaseDtmMain_UnlockDataSetEventHandler();
+		public delegate void __BaseDtmMain_UnlockDataSetEventHandler(ref string value);
 
 		public System.EventHandler OnParameterChangedEvent;
 
@@ -46,7 +47,7 @@ namespace DorneVex
 
 		public System.EventHandler OnChildParameterChangedEvent;
 
-		public delegate void __BaseDtmMain_ChildParameterChangedEventHandler();
+		public delegate void __BaseDtmMain_ChildParameterChangedEventHandler(ref string value);
 
 	//Create a delegate for event parameters.
 	}

@@ -13,7 +13,7 @@ namespace DorneVex
     [System.Runtime.InteropServices.GuidAttribute("a26b62c6-a914-4db4-90a4-ae25ce4e01d0")]
     [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComImportAttribute()]
-    public class BaseDtmMainClass : _BaseDtmMain, DorneVex.BaseDtmMain, __BaseDtmMain_Event, DorneVexLib.IBaseDtmOnlineDiagnosis, DorneVexLib.IBaseDtmParameter, DorneVexLib.IBaseFdtEvents, DorneVexLib.IBaseDtmControlSupport, DorneVexLib.IBaseDtmEvents, DorneVexLib.IBaseDtmAuditTrailEvents, DorneVexLib.IBaseDtmOnlineParameter, DorneVexLib.IBaseDtm, DorneVexLib.IBaseDtmActiveXInformation, DorneVexLib.IBaseDtmApplication, DorneVexLib.IBaseDtmChannel, DorneVexLib.IBaseDtmDiagnosis, DorneVexLib.IBaseDtmDocumentation, DorneVexLib.IBaseDtmImportExport, DorneVexLib.IBaseDtmInformation
+    public class BaseDtmMainClass : _BaseDtmMain, DorneVex.IBaseDtmMain, __BaseDtmMain_Event, DorneVexLib.IBaseDtmOnlineDiagnosis, DorneVexLib.IBaseDtmParameter, DorneVexLib.IBaseFdtEvents, DorneVexLib.IBaseDtmControlSupport, DorneVexLib.IBaseDtmEvents, DorneVexLib.IBaseDtmAuditTrailEvents, DorneVexLib.IBaseDtmOnlineParameter, DorneVexLib.IBaseDtm, DorneVexLib.IBaseDtmActiveXInformation, DorneVexLib.IBaseDtmApplication, DorneVexLib.IBaseDtmChannel, DorneVexLib.IBaseDtmDiagnosis, DorneVexLib.IBaseDtmDocumentation, DorneVexLib.IBaseDtmImportExport, DorneVexLib.IBaseDtmInformation
     {
         /// <summary>
         /// As in the interface, set and get share one dispatch ID and together make up the Version

@@ -1,4 +1,5 @@
 using System.Runtime.InteropServices;
+using static DorneVex.BaseDtmMain;
 namespace DorneVex
 {
 	/// <summary>
