@@ -338,16 +338,17 @@ namespace EvraRen
             catch (Exception)
             {
             } 
-            // Registers this page with the channel. It is passed by reference as object because
-            // the channel call takes it that way.
-            Object obj = this;
-            m_objDtmChannel.ConfigurationRequest(ref obj);
             LangSel = m_objDtm.g_Language;
             // A language of 0 means none was set, so English (1033) is used.
             if (LangSel == 0)
             {
                 LangSel = 1033; //Set Default Language
             }
+            // Registers this page with the channel. It is passed by reference as object because
+            // the channel call takes it that way. The channel hands the page its status at once,
+            // so the language is taken first.
+            Object obj = this;
+            m_objDtmChannel.ConfigurationRequest(ref obj);
             commHeaderConfig.LanguageIs = (long)LangSel;
             // This runs after the configuration load, so the loaded values are not reset by the
             // caption update.
