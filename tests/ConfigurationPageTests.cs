@@ -16,6 +16,19 @@ namespace EvraRen.Tests
             return TestFrame.Field<IconNudControl>(page, name).nUpDownControl;
         }
 
+        /// <summary>
+        /// The page's boxes show baud rate, preamble, retries, master type and scan range.
+        /// </summary>
+        private static void AssertBoxes(LCIConfiguration page, string baud, string preamble, string retries, string master, int start, int end)
+        {
+            Assert.Equal(baud, Box(page, "cboBaudRate").ComboControl.Text);
+            Assert.Equal(preamble, Box(page, "cboPreambleCount").ComboControl.Text);
+            Assert.Equal(retries, Box(page, "cboRetryCount").ComboControl.Text);
+            Assert.Equal(master, Box(page, "cboMasterType").ComboControl.Text);
+            Assert.Equal(start, Nud(page, "nudStartAddress").Value);
+            Assert.Equal(end, Nud(page, "nudEndAddress").Value);
+        }
+
         private static void StoreConfiguration(TestFrame frame)
         {
             frame.Channel.SetConfiguration("4", "7", "5", "19200", null, "Secondary", "3-10");
@@ -29,12 +42,7 @@ namespace EvraRen.Tests
                 LCIConfiguration page = frame.Open<LCIConfiguration>();
                 string[] ports = SerialPort.GetPortNames();
                 Assert.Equal(ports.Length > 0 ? ports[0] : "COM1", Box(page, "cboPort").ComboControl.Items[0]);
-                Assert.Equal("9600", Box(page, "cboBaudRate").ComboControl.Text);
-                Assert.Equal("5", Box(page, "cboPreambleCount").ComboControl.Text);
-                Assert.Equal("3", Box(page, "cboRetryCount").ComboControl.Text);
-                Assert.Equal("Primary", Box(page, "cboMasterType").ComboControl.Text);
-                Assert.Equal(0, Nud(page, "nudStartAddress").Value);
-                Assert.Equal(15, Nud(page, "nudEndAddress").Value);
+                AssertBoxes(page, "9600", "5", "3", "Primary", 0, 15);
                 Assert.Equal("Basic", TestFrame.Field<TabPage>(page, "tabSettings_Basic").Text);
                 Assert.Equal("Not connected", TestFrame.Status(page));
             }
@@ -47,12 +55,7 @@ namespace EvraRen.Tests
             {
                 StoreConfiguration(frame);
                 LCIConfiguration page = frame.Open<LCIConfiguration>();
-                Assert.Equal("19200", Box(page, "cboBaudRate").ComboControl.Text);
-                Assert.Equal("7", Box(page, "cboPreambleCount").ComboControl.Text);
-                Assert.Equal("5", Box(page, "cboRetryCount").ComboControl.Text);
-                Assert.Equal("Secondary", Box(page, "cboMasterType").ComboControl.Text);
-                Assert.Equal(3, Nud(page, "nudStartAddress").Value);
-                Assert.Equal(10, Nud(page, "nudEndAddress").Value);
+                AssertBoxes(page, "19200", "7", "5", "Secondary", 3, 10);
                 Assert.Equal("Allgemein", TestFrame.Field<TabPage>(page, "tabSettings_Basic").Text);
                 Assert.Equal("Nicht verbunden", TestFrame.Status(page));
             }
@@ -79,12 +82,7 @@ namespace EvraRen.Tests
                 Assert.Equal("2-12", frame.Stored("BurstMode"));
                 Assert.Equal("19200", Box(page, "cboBaudRate").DefaultValue);
                 LCIConfiguration again = frame.Open<LCIConfiguration>();
-                Assert.Equal("19200", Box(again, "cboBaudRate").ComboControl.Text);
-                Assert.Equal("7", Box(again, "cboPreambleCount").ComboControl.Text);
-                Assert.Equal("5", Box(again, "cboRetryCount").ComboControl.Text);
-                Assert.Equal("Secondary", Box(again, "cboMasterType").ComboControl.Text);
-                Assert.Equal(2, Nud(again, "nudStartAddress").Value);
-                Assert.Equal(12, Nud(again, "nudEndAddress").Value);
+                AssertBoxes(again, "19200", "7", "5", "Secondary", 2, 12);
             }
         }
 
@@ -127,12 +125,7 @@ namespace EvraRen.Tests
                 LCIConfiguration page = frame.Open<LCIConfiguration>();
                 TestFrame.Field<Button>(page, "butResetToDefault").PerformClick();
 
-                Assert.Equal("9600", Box(page, "cboBaudRate").ComboControl.Text);
-                Assert.Equal("5", Box(page, "cboPreambleCount").ComboControl.Text);
-                Assert.Equal("3", Box(page, "cboRetryCount").ComboControl.Text);
-                Assert.Equal("Primary", Box(page, "cboMasterType").ComboControl.Text);
-                Assert.Equal(0, Nud(page, "nudStartAddress").Value);
-                Assert.Equal(15, Nud(page, "nudEndAddress").Value);
+                AssertBoxes(page, "9600", "5", "3", "Primary", 0, 15);
                 Assert.Equal("19200", frame.Stored("BaudRate"));
             }
         }
