@@ -196,8 +196,11 @@ namespace EvraRen.Tests
                 Assert.Equal(4, end.Minimum);
 
                 end.Value = 6;
-                start.Value = 5;
+                start.Value = 9;
                 TestFrame.Click(page, 2);
+                Assert.Equal("5-6", frame.Stored("BurstMode"));
+                Assert.Equal(5, start.Value);
+                Assert.Equal(6, end.Value);
                 Assert.Equal(5, start.Maximum);
                 Assert.Equal(6, end.Minimum);
             }

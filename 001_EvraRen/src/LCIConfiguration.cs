@@ -261,8 +261,8 @@ namespace EvraRen
 
             // m_burstMode carries the scan range as "start-end", e.g. "0-15". LoadConfiguration
             // splits it back on '-'.
-            m_burstMode = nudStartAddress.nUpDownControl.Value.ToString() + "-" + nudEndAddress.nUpDownControl.Value.ToString();
             setScanAddresses(Convert.ToInt32(nudStartAddress.nUpDownControl.Value), Convert.ToInt32(nudEndAddress.nUpDownControl.Value));
+            m_burstMode = nudStartAddress.nUpDownControl.Value.ToString() + "-" + nudEndAddress.nUpDownControl.Value.ToString();
 
             try
             {
