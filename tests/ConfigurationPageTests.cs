@@ -116,6 +116,33 @@ namespace EvraRen.Tests
             }
         }
 
+        /// <summary>
+        /// A kernel that refuses every close request.
+        /// </summary>
+        private sealed class RefusingKernel : DorneVex.BaseDtmMain, DorneVexLib.IBaseDtmControlSupport
+        {
+            public new bool ActiveXControlCloseRequest(string invokeId)
+            {
+                return false;
+            }
+        }
+
+        [Fact]
+        public void C4_ClosedPageLeavesTheChannelEvenWhenTheKernelRefuses()
+        {
+            using (TestFrame frame = new TestFrame())
+            {
+                frame.Dtm.DtmKernel = new RefusingKernel();
+                frame.Dtm.DtmKernel.Environment("TestFrame", frame);
+                LCIConfiguration page = frame.Open<LCIConfiguration>();
+                TestFrame.Click(page, 1);
+
+                Assert.True(page.IsDisposed);
+                Assert.False(TestFrame.Pages(frame.Channel).ContainsKey("Configuration"));
+                frame.Channel.SetAddressInfo("<StatusInfo ConfigurationState=\"Configured\" ConnectionState=\"Connected\" />");
+            }
+        }
+
         [Fact]
         public void C6_ResetToDefaultPutsDefaultsInTheBoxesOnly()
         {

@@ -361,14 +361,10 @@ namespace EvraRen
         /// </summary>
         bool IDtmActiveXControl.PrepareToRelease()
         {
-            // The channel's handle to this page is reset only when the kernel accepts the close.
-            // The DTM references are cleared and the control is disposed either way.
-            bool isRelease = objsupport.ActiveXControlCloseRequest(m_sControlInvokeId);
-
-            if (isRelease == true)
-            {
-                m_objDtmChannel.ResetCtrlHandle("Configuration");
-            }
+            // The control is disposed whether or not the kernel accepts the close, so the
+            // channel's handle to this page is reset either way, as are the DTM references.
+            objsupport.ActiveXControlCloseRequest(m_sControlInvokeId);
+            m_objDtmChannel.ResetCtrlHandle("Configuration");
             m_objDtm = null;
             m_objDtmChannel = null;
             objsupport = null;
