@@ -196,6 +196,10 @@ namespace EvraRen
                 // If the help file cannot be started, only a message box is shown.
                 MessageBox.Show("Help File not found in Specified Path with exception: " + ObjEx.Message);
             }
+            finally
+            {
+                prcss.Dispose();
+            }
         }
 
         /// <summary>

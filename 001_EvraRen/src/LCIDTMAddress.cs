@@ -191,6 +191,10 @@ namespace EvraRen
             {
                 MessageBox.Show("Help File not found in Specified Path", "HELP");
             }
+            finally
+            {
+                OpenHelp.Dispose();
+            }
         }
 
         #region Dtm Action Method
