@@ -323,8 +323,8 @@ namespace EvraRen
             objsupport = (IBaseDtmControlSupport)m_objDtm.DtmKernel;
             String res;
 
-            // Any failure while reading or parsing the stored configuration is swallowed. The
-            // boxes then keep what the constructor filled in, and no defaults are recorded.
+            // When the stored configuration cannot be read or parsed, the page shows the defaults,
+            // as for a new DTM, rather than a partly loaded mix with no defaults recorded.
             try
             {
                 res = (String)objFDTComponent.GetConfiguration();
@@ -341,6 +341,7 @@ namespace EvraRen
             }
             catch (Exception)
             {
+                SetDefault();
             } 
             LangSel = m_objDtm.g_Language;
             // A language of 0 means none was set, so English (1033) is used.
