@@ -6,7 +6,8 @@ namespace DorneVex
 {
 	/// <summary>
 	/// Each listener gets its own sink helper and advise cookie. The connection point is looked up
-	/// on the first add and released when the last listener is removed.
+	/// on the first add and released when the last listener is removed, or when the provider is
+	/// disposed or finalized.
 	/// </summary>
 	sealed internal class __BaseDtmMain_EventProvider : __BaseDtmMain_Event, IDisposable
 	{
@@ -336,12 +337,42 @@ namespace DorneVex
 		}
 
 		/// <summary>
-		/// This only suppresses finalization; it neither unadvises sinks nor releases the
-		/// connection point.
+		/// Unadvises every sink still advised and releases the connection point; the finalizer
+		/// does the same when Dispose is not called.
 		/// </summary>
 		public void Dispose()
 		{
+			System.Threading.Monitor.Enter(this);
+			try
+			{
+				if ((m_ConnectionPoint != null))
+				{
+					foreach (__BaseDtmMain_SinkHelper tempSinkHelper in m_aEventSinkHelpers)
+					{
+						m_ConnectionPoint.Unadvise(tempSinkHelper.m_dwCookie);
+					}
+					Marshal.ReleaseComObject(m_ConnectionPoint);
+					m_ConnectionPoint = null;
+					m_aEventSinkHelpers = null;
+				}
+			}
+			finally
+			{
+				System.Threading.Monitor.Exit(this);
+			}
 			GC.SuppressFinalize(this);
+		}
+
+		~__BaseDtmMain_EventProvider()
+		{
+			// A finalizer must not throw; a source that is already gone leaves nothing to release.
+			try
+			{
+				Dispose();
+			}
+			catch (Exception)
+			{
+			}
 		}
 	}
 }
