@@ -4,29 +4,29 @@ using System.Windows.Forms;
 namespace EvraRen
 {
     /// <summary>
-    /// The button row of a page, right-aligned: OK (Tarzani), Cancel (Madhyama), Apply (Anamika)
-    /// and Help (Kanishka). Each button raises its own event.
+    /// The button row of a page, right-aligned: OK, Cancel, Apply and Help. Each button raises
+    /// its own event.
     /// </summary>
     public class CommButtonControl : UserControl
     {
-        public delegate void TarzaniClick();
-        public delegate void MadhyamaClick();
-        public delegate void AnamikaClick();
-        public delegate void KanishkaClick();
+        public delegate void OkClick();
+        public delegate void CancelClick();
+        public delegate void ApplyClick();
+        public delegate void HelpClick();
 
-        public event TarzaniClick OnTarzaniClicked;
-        public event MadhyamaClick OnMadhyamaClicked;
-        public event AnamikaClick OnAnamikaClicked;
-        public event KanishkaClick OnKanishkaClicked;
+        public event OkClick OnOkClicked;
+        public event CancelClick OnCancelClicked;
+        public event ApplyClick OnApplyClicked;
+        public event HelpClick OnHelpClicked;
 
-        private Button butTarzani = new Button();
-        private Button butMadhyama = new Button();
-        private Button butAnamika = new Button();
-        private Button butKanishka = new Button();
+        private Button butOk = new Button();
+        private Button butCancel = new Button();
+        private Button butApply = new Button();
+        private Button butHelp = new Button();
 
         public CommButtonControl()
         {
-            Button[] buttons = { butTarzani, butMadhyama, butAnamika, butKanishka };
+            Button[] buttons = { butOk, butCancel, butApply, butHelp };
             for (int i = 0; i < buttons.Length; i++)
             {
                 buttons[i].Size = new Size(90, 25);
@@ -34,18 +34,18 @@ namespace EvraRen
                 buttons[i].Anchor = AnchorStyles.Top | AnchorStyles.Right;
                 Controls.Add(buttons[i]);
             }
-            butTarzani.Click += delegate { OnTarzaniClicked?.Invoke(); };
-            butMadhyama.Click += delegate { OnMadhyamaClicked?.Invoke(); };
-            butAnamika.Click += delegate { OnAnamikaClicked?.Invoke(); };
-            butKanishka.Click += delegate { OnKanishkaClicked?.Invoke(); };
+            butOk.Click += delegate { OnOkClicked?.Invoke(); };
+            butCancel.Click += delegate { OnCancelClicked?.Invoke(); };
+            butApply.Click += delegate { OnApplyClicked?.Invoke(); };
+            butHelp.Click += delegate { OnHelpClicked?.Invoke(); };
         }
 
         public void SetButtonCaptions(string ok, string cancel, string apply, string help)
         {
-            butTarzani.Text = ok;
-            butMadhyama.Text = cancel;
-            butAnamika.Text = apply;
-            butKanishka.Text = help;
+            butOk.Text = ok;
+            butCancel.Text = cancel;
+            butApply.Text = apply;
+            butHelp.Text = help;
         }
 
         /// <summary>
@@ -53,10 +53,10 @@ namespace EvraRen
         /// </summary>
         public void EnableButtons(bool ok, bool cancel, bool apply, bool help)
         {
-            butTarzani.Visible = ok;
-            butMadhyama.Visible = cancel;
-            butAnamika.Visible = apply;
-            butKanishka.Visible = help;
+            butOk.Visible = ok;
+            butCancel.Visible = cancel;
+            butApply.Visible = apply;
+            butHelp.Visible = help;
         }
 
         /// <summary>
@@ -64,10 +64,10 @@ namespace EvraRen
         /// </summary>
         public void ActiveInActiveButtons(bool ok, bool cancel, bool apply, bool help)
         {
-            butTarzani.Enabled = ok;
-            butMadhyama.Enabled = cancel;
-            butAnamika.Enabled = apply;
-            butKanishka.Enabled = help;
+            butOk.Enabled = ok;
+            butCancel.Enabled = cancel;
+            butApply.Enabled = apply;
+            butHelp.Enabled = help;
         }
     }
 }

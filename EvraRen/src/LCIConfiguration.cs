@@ -131,10 +131,10 @@ namespace EvraRen
             lblBurstMode.Visible = false;
             cboBurstMode.Visible = false;
 
-            ButActionControl.OnTarzaniClicked += new CommButtonControl.TarzaniClick(ButActionControl_OnTarzaniClicked);
-            ButActionControl.OnAnamikaClicked += new CommButtonControl.AnamikaClick(ButActionControl_OnAnamikaClicked);
-            ButActionControl.OnKanishkaClicked += new CommButtonControl.KanishkaClick(ButActionControl_OnKanishkaClicked);
-            ButActionControl.OnMadhyamaClicked += new CommButtonControl.MadhyamaClick(ButActionControl_OnMadhyamaClicked);
+            ButActionControl.OnOkClicked += new CommButtonControl.OkClick(ButActionControl_OnOkClicked);
+            ButActionControl.OnApplyClicked += new CommButtonControl.ApplyClick(ButActionControl_OnApplyClicked);
+            ButActionControl.OnHelpClicked += new CommButtonControl.HelpClick(ButActionControl_OnHelpClicked);
+            ButActionControl.OnCancelClicked += new CommButtonControl.CancelClick(ButActionControl_OnCancelClicked);
             ButActionControl.EnableButtons(true, true, true,true);
 
             commStatusStrip1.GetStatusStrip.Items[3].Image = commStatusStrip1.GetImageList.Images[7];
@@ -162,17 +162,17 @@ namespace EvraRen
         }
       
         /// <summary>
-        /// Implementation of Madhyama_OnClick event of Common Control "Save and Close"
+        /// Implementation of Cancel_OnClick event of Common Control "Cancel"
         /// </summary>
-        void ButActionControl_OnMadhyamaClicked()
+        void ButActionControl_OnCancelClicked()
         {
             objsupport.CloseRequest(m_sControlInvokeId);
         }
 
         /// <summary>
-        /// Implementation of Kanishka_OnClick event of Common Control "Help"
+        /// Implementation of Help_OnClick event of Common Control "Help"
         /// </summary>
-        void ButActionControl_OnKanishkaClicked()
+        void ButActionControl_OnHelpClicked()
         {
             System.Diagnostics.Process prcss = new System.Diagnostics.Process();
 
@@ -203,10 +203,10 @@ namespace EvraRen
         }
 
         /// <summary>
-        /// Implementation of Anamika_OnClick event of Common Control "Apply"
+        /// Implementation of Apply_OnClick event of Common Control "Apply"
         /// </summary>
 
-        void ButActionControl_OnAnamikaClicked()
+        void ButActionControl_OnApplyClicked()
         {
 
             bool res = false;
@@ -288,14 +288,14 @@ namespace EvraRen
         }
 
         /// <summary>
-        /// Implementation of Tarzani_OnClick event of Common Control "OK"
+        /// Implementation of Ok_OnClick event of Common Control "OK"
         /// </summary>
 
-        void ButActionControl_OnTarzaniClicked()
+        void ButActionControl_OnOkClicked()
         {
             // The page closes even when the apply step failed; the failure is shown only as a
             // message box.
-            ButActionControl_OnAnamikaClicked();
+            ButActionControl_OnApplyClicked();
             objsupport.CloseRequest(m_sControlInvokeId);
         }
 

@@ -119,29 +119,29 @@ namespace EvraRen
             nudAddr.nUpDownControl.Minimum = new decimal(0);
             nudAddr.nUpDownControl.ReadOnly = true;
             nudAddr.nUpDownControl.BackColor = Color.White;
-            this.ButActionControl.OnKanishkaClicked += new CommButtonControl.KanishkaClick(ButActionControl_OnKanishkaClicked);
-            this.ButActionControl.OnMadhyamaClicked += new CommButtonControl.MadhyamaClick(ButActionControl_OnMadhyamaClicked);
-            this.ButActionControl.OnAnamikaClicked += new CommButtonControl.AnamikaClick(ButActionControl_OnAnamikaClicked);
-            this.ButActionControl.OnTarzaniClicked += new CommButtonControl.TarzaniClick(ButActionControl_OnTarzaniClicked);
+            this.ButActionControl.OnHelpClicked += new CommButtonControl.HelpClick(ButActionControl_OnHelpClicked);
+            this.ButActionControl.OnCancelClicked += new CommButtonControl.CancelClick(ButActionControl_OnCancelClicked);
+            this.ButActionControl.OnApplyClicked += new CommButtonControl.ApplyClick(ButActionControl_OnApplyClicked);
+            this.ButActionControl.OnOkClicked += new CommButtonControl.OkClick(ButActionControl_OnOkClicked);
             // The same image is set again in ChangeLanguage, so keep the two assignments in step.
             this.commStatusStrip1.GetStatusStrip.Items[3].Image = this.commStatusStrip1.GetImageList.Images[7];
         }
 
         /// <summary>
-        /// To Handle the Tarzani Button Click 
+        /// To Handle the Ok Button Click 
         /// </summary>
-        void ButActionControl_OnTarzaniClicked()
+        void ButActionControl_OnOkClicked()
         {
             // Applies first, then always asks the kernel to close, even when SetDTMAddress
             // returned false.
-            ButActionControl_OnAnamikaClicked();
+            ButActionControl_OnApplyClicked();
             objsupport.CloseRequest(m_sControlInvokeId);
         }
 
         /// <summary>
         /// To Apply the changes    
         /// </summary>
-        void ButActionControl_OnAnamikaClicked()
+        void ButActionControl_OnApplyClicked()
         {
 
             // This uses the thread culture that ChangeLanguage set, either en-US or de-de.
@@ -159,7 +159,7 @@ namespace EvraRen
         /// <summary>
         /// To Cancel the Current operation Performed
         /// </summary>
-        void ButActionControl_OnMadhyamaClicked()
+        void ButActionControl_OnCancelClicked()
         {
             // Closes without applying, so any unapplied spin value is dropped.
             this.objsupport.CloseRequest(m_sControlInvokeId);
@@ -168,7 +168,7 @@ namespace EvraRen
         /// <summary>
         /// Launch The Help File when the help button is clicked
         /// </summary>
-        void ButActionControl_OnKanishkaClicked()
+        void ButActionControl_OnHelpClicked()
         {
             System.Diagnostics.Process OpenHelp = new System.Diagnostics.Process();
             string CurPath = m_objDtm.g_AppPath;
