@@ -72,7 +72,7 @@ namespace EvraRen
         private String m_retryCount;
         private String m_timeOut;
         private String m_masterType;
-        private String m_burstMode;
+        private String m_scanRange;
         private String m_comPort;
         private ResourceManager rsManager = null;
         private Int64 LangSel = 1033;
@@ -126,7 +126,7 @@ namespace EvraRen
 
             cboBurstMode.ComboControl.Items.Add("Disabled");
             cboBurstMode.ComboControl.Items.Add("Enabled");
-            // Burst mode is never shown on this page; the field of that name is reused for the
+            // Burst mode is never shown on this page; its place in the configuration carries the
             // scan range.
             lblBurstMode.Visible = false;
             cboBurstMode.Visible = false;
@@ -263,17 +263,17 @@ namespace EvraRen
                 m_masterType = "Primary";
             }
 
-            // m_burstMode carries the scan range as "start-end", e.g. "0-15". LoadConfiguration
-            // splits it back on '-'.
+            // m_scanRange holds the scan range as "start-end", e.g. "0-15", and goes to the channel
+            // in the burst-mode place. LoadConfiguration splits it back on '-'.
             setScanAddresses(Convert.ToInt32(nudStartAddress.nUpDownControl.Value), Convert.ToInt32(nudEndAddress.nUpDownControl.Value));
-            m_burstMode = nudStartAddress.nUpDownControl.Value.ToString() + "-" + nudEndAddress.nUpDownControl.Value.ToString();
+            m_scanRange = nudStartAddress.nUpDownControl.Value.ToString() + "-" + nudEndAddress.nUpDownControl.Value.ToString();
 
             try
             {
                 // The defaults are moved to the current values only when the channel reports
                 // success. On an exception the message shows res, which is still false at that
                 // point.
-                res = (bool)objFDTComponent.SetConfiguration(m_comPort, m_preambleCount, m_retryCount, m_baudRate, m_timeOut, m_masterType, m_burstMode);
+                res = (bool)objFDTComponent.SetConfiguration(m_comPort, m_preambleCount, m_retryCount, m_baudRate, m_timeOut, m_masterType, m_scanRange);
                 if (res == true)
                 {
                     // After a successful save, the saved values become the new defaults, which are
@@ -420,14 +420,14 @@ namespace EvraRen
             m_retryCount = cboRetryCount.ComboControl.Text = deviceNode.ChildNodes[0].ChildNodes[3].ChildNodes[0].ChildNodes[0].ChildNodes[0].Attributes["string"].Value;
             m_masterType = cboMasterType.ComboControl.Text = deviceNode.ChildNodes[0].ChildNodes[5].ChildNodes[0].ChildNodes[0].ChildNodes[0].Attributes["string"].Value;
 
-            m_burstMode = deviceNode.ChildNodes[0].ChildNodes[6].ChildNodes[0].ChildNodes[0].ChildNodes[0].Attributes["string"].Value;
+            m_scanRange = deviceNode.ChildNodes[0].ChildNodes[6].ChildNodes[0].ChildNodes[0].ChildNodes[0].Attributes["string"].Value;
             {
-                string[] arrBurstMode = new string[2];
+                string[] arrScanRange = new string[2];
                 // Splits "start-end", e.g. "3-10" into 3 and 10. A value without '-' leaves only
                 // one element, and the second index then throws.
-                arrBurstMode = m_burstMode.Split('-');
-                nudStartAddress.nUpDownControl.Value = Convert.ToInt32(arrBurstMode[0]);
-                nudEndAddress.nUpDownControl.Value = Convert.ToInt32(arrBurstMode[1]);
+                arrScanRange = m_scanRange.Split('-');
+                nudStartAddress.nUpDownControl.Value = Convert.ToInt32(arrScanRange[0]);
+                nudEndAddress.nUpDownControl.Value = Convert.ToInt32(arrScanRange[1]);
                 // Restores the start-below-end bounds for the loaded pair.
                 setScanAddresses(Convert.ToInt32(nudStartAddress.nUpDownControl.Value), Convert.ToInt32(nudEndAddress.nUpDownControl.Value));
             }
@@ -459,11 +459,11 @@ namespace EvraRen
             m_masterType = cboMasterType.DefaultValue = cboMasterType.ComboControl.Text = cboMasterType.ComboControl.Items[0].ToString();
         
             // The full range 0..15 is the default scan range; the address-box defaults and
-            // m_burstMode are taken from it.
+            // m_scanRange are taken from it.
             setScanAddresses(ADDRS_MIN, ADDRS_MAX);
             nudStartAddress.DefaultValue = Convert.ToInt32(nudStartAddress.nUpDownControl.Value);
             nudEndAddress.DefaultValue = Convert.ToInt32(nudEndAddress.nUpDownControl.Value);
-            m_burstMode = nudStartAddress.nUpDownControl.Value.ToString() + "-" + nudEndAddress.nUpDownControl.Value.ToString();
+            m_scanRange = nudStartAddress.nUpDownControl.Value.ToString() + "-" + nudEndAddress.nUpDownControl.Value.ToString();
 
             m_retryCount = cboRetryCount.DefaultValue = cboRetryCount.ComboControl.Text = cboRetryCount.ComboControl.Items[3].ToString();
             m_preambleCount = cboPreambleCount.DefaultValue = cboPreambleCount.ComboControl.Text = cboPreambleCount.ComboControl.Items[0].ToString();
@@ -492,7 +492,7 @@ namespace EvraRen
             setScanAddresses(ADDRS_MIN, ADDRS_MAX);
             nudStartAddress.DefaultValue = Convert.ToInt32(nudStartAddress.nUpDownControl.Value);
             nudEndAddress.DefaultValue = Convert.ToInt32(nudEndAddress.nUpDownControl.Value);
-            m_burstMode = nudStartAddress.nUpDownControl.Value.ToString() + "-" + nudEndAddress.nUpDownControl.Value.ToString();
+            m_scanRange = nudStartAddress.nUpDownControl.Value.ToString() + "-" + nudEndAddress.nUpDownControl.Value.ToString();
 
             m_retryCount = cboRetryCount.ComboControl.Text = cboRetryCount.ComboControl.Items[3].ToString();
             m_preambleCount = cboPreambleCount.ComboControl.Text = cboPreambleCount.ComboControl.Items[0].ToString();
@@ -510,7 +510,7 @@ namespace EvraRen
             nudStartAddress.DefaultValue = Convert.ToInt32(nudStartAddress.nUpDownControl.Value);
             nudEndAddress.DefaultValue = Convert.ToInt32(nudEndAddress.nUpDownControl.Value);
             setScanAddresses(Convert.ToInt32(nudStartAddress.nUpDownControl.Value), Convert.ToInt32(nudEndAddress.nUpDownControl.Value));
-            m_burstMode = nudStartAddress.nUpDownControl.Value.ToString() + "-" + nudEndAddress.nUpDownControl.Value.ToString();
+            m_scanRange = nudStartAddress.nUpDownControl.Value.ToString() + "-" + nudEndAddress.nUpDownControl.Value.ToString();
 
             m_retryCount = cboRetryCount.DefaultValue = cboRetryCount.ComboControl.Text;
             m_preambleCount = cboPreambleCount.DefaultValue = cboPreambleCount.ComboControl.Text;
@@ -532,50 +532,50 @@ namespace EvraRen
         /// Only the six listed state strings change the status bar; any other text leaves it as it
         /// was. rsManager must already be set by SetAddressInfo.
         /// </summary>
-        private void setConnectionStateInStatusBar(string p)
+        private void setConnectionStateInStatusBar(string connectionState)
         {
-            if (p == "Not Connected")
+            if (connectionState == "Not Connected")
             {
                 commStatusStrip1.SetConnectionState = rsManager.GetString("NOT-CON");
                 commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images["Disconnected.ico"];
             }
-            else if (p == "Connected")
+            else if (connectionState == "Connected")
             {
                 commStatusStrip1.SetConnectionState = rsManager.GetString("CON");
                 commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images["Connected.ico"];
             }
-            else if (p == "STANDBY")
+            else if (connectionState == "STANDBY")
             {
                 commStatusStrip1.SetConnectionState = rsManager.GetString("STANDBY");
                 commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images["STANDBY.ICO"];
             }
-            else if (p == "CONNECTING")
+            else if (connectionState == "CONNECTING")
             {
                 commStatusStrip1.SetConnectionState = rsManager.GetString("CONNECTING");
                 commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images["CONNECTING.ICO"];
             }
-            else if (p == "DISCONNECTING")
+            else if (connectionState == "DISCONNECTING")
             {
                 commStatusStrip1.SetConnectionState = rsManager.GetString("DISCONNECTING");
                 commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images["DISCONNECTING.ICO"];
             }
-            else if (p == "DISTURBED")
+            else if (connectionState == "DISTURBED")
             {
                 commStatusStrip1.SetConnectionState = rsManager.GetString("DISTURBED");
                 commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images["DISTURBED.ICO"];
             }
         }
 
-        private void setUserRightsinStatusBar(string p)
+        private void setUserRightsinStatusBar(string userRights)
         {
             // Uses the raw key as the text when the resource file has no entry for it.
-            if (String.IsNullOrEmpty(rsManager.GetString(p)))
+            if (String.IsNullOrEmpty(rsManager.GetString(userRights)))
             {
-                commStatusStrip1.UserRights = p;
+                commStatusStrip1.UserRights = userRights;
             }
             else
             {
-                commStatusStrip1.UserRights = rsManager.GetString(p);
+                commStatusStrip1.UserRights = rsManager.GetString(userRights);
             }
         }
 

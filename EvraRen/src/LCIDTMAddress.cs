@@ -214,10 +214,10 @@ namespace EvraRen
 
 
             //Get the device tag .Display it in text box.
-            object dnm = this;
+            object ctrl = this;
             // The control itself is passed to the channel, which is why PrepareToRelease resets
             // the "ChangeDTMAddress" handle.
-            m_objDtmChannel.GetDTMAddress(ref m_PollAddress, ref m_Tag, ref dnm);
+            m_objDtmChannel.GetDTMAddress(ref m_PollAddress, ref m_Tag, ref ctrl);
 
             if (!(string.IsNullOrEmpty(m_Tag)))
             {
@@ -256,25 +256,25 @@ namespace EvraRen
         /// <param name="language"></param>
         void ChangeLanguage(long language)
         {
-            String str = string.Empty;
+            String culture = string.Empty;
             String strDir = this.m_objDtm.g_AppPath + "\\" + "Resource";
             string strlanguage = language.ToString(CultureInfo.CurrentCulture);
             if (strlanguage == "1033")
             {
-                str = "en-US";
+                culture = "en-US";
             }
             else if (strlanguage == "1031")
             {
-                str = "de-de";
+                culture = "de-de";
             }
 
             else
             {
-                str = "en-US";
+                culture = "en-US";
             }
 
 
-            CultureInfo newCulture = new CultureInfo(str);
+            CultureInfo newCulture = new CultureInfo(culture);
             // This changes the culture for everything running on this thread, not only for this
             // control.
             Thread.CurrentThread.CurrentCulture = newCulture;
@@ -349,16 +349,16 @@ namespace EvraRen
         /// Handle the user rights in the status bar 
         /// </summary>
         /// <param name="p"></param>
-        private void setUserRightsinStatusBar(string p)
+        private void setUserRightsinStatusBar(string userRights)
         {
             // When the key has no translation, the raw key text is shown. This needs
             // ChangeLanguage to have run first.
-            if (string.IsNullOrEmpty(rsManager.GetString(p)))
+            if (string.IsNullOrEmpty(rsManager.GetString(userRights)))
             {
-                commStatusStrip1.UserRights = p;
+                commStatusStrip1.UserRights = userRights;
                 return;
             }
-            commStatusStrip1.UserRights =rsManager.GetString(p);
+            commStatusStrip1.UserRights =rsManager.GetString(userRights);
         }
 
         object _IResponseClass.SetConfiguration(string comPort, string preambleCount, string retries, string baudRate, string timeOut, string masterType, string burstMode)
@@ -454,11 +454,11 @@ namespace EvraRen
             return 0;
         }
 
-        private void setConnectionStateInStatusBar(string p)
+        private void setConnectionStateInStatusBar(string connectionState)
         {
             // The match is exact and case-sensitive. Unknown text leaves the status bar as it was.
             // Icons are looked up by ImageList key.
-            switch (p)
+            switch (connectionState)
             {
                 case DTMConstants.NOTCONNECTED:
                     commStatusStrip1.SetConnectionState =rsManager.GetString("NOT-CON");
