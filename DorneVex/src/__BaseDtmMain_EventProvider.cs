@@ -22,7 +22,7 @@ namespace DorneVex
 			// Interface ID of the outgoing event interface looked up on the source.
 			Guid tempGuid = new Guid("19d17671-85f3-4ecf-a950-14c16e5c941d");
 			m_ConnectionPointContainer.FindConnectionPoint(ref tempGuid, out tempConnectionPoint);
-			m_ConnectionPoint = (IConnectionPoint) tempConnectionPoint;
+			m_ConnectionPoint = tempConnectionPoint;
 			// Starts an empty helper list each time the connection is set up again after a full
 			// release.
 			m_aEventSinkHelpers = new ArrayList();

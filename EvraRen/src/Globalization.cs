@@ -51,8 +51,7 @@ namespace EvraRen
         {
             // Reads the ".resources" files with this base name from the given folder. A null
             // ResourceSet type uses the default ResourceSet.
-            System.Resources.ResourceManager rm = System.Resources.ResourceManager.CreateFileBasedResourceManager("DRAVEVIO DTM Comm Serial Port", strResourcePath, null);
-            return rm;
+            return System.Resources.ResourceManager.CreateFileBasedResourceManager("DRAVEVIO DTM Comm Serial Port", strResourcePath, null);
         }
     }
 }

@@ -319,15 +319,15 @@ namespace EvraRen
             m_objDtm = (cSerialCommDTMMain)dtm;
             m_sControlInvokeId = invokeId;
             m_objDtmChannel = m_objDtm.objChannelforCtrls;
-            objFDTComponent = (IResponseClass)m_objDtmChannel;
-            objsupport = (IBaseDtmControlSupport)m_objDtm.DtmKernel;
+            objFDTComponent = m_objDtmChannel;
+            objsupport = m_objDtm.DtmKernel;
             String res;
 
             // When the stored configuration cannot be read or parsed, the page shows the defaults,
             // as for a new DTM, rather than a partly loaded mix with no defaults recorded.
             try
             {
-                res = (String)objFDTComponent.GetConfiguration();
+                res = objFDTComponent.GetConfiguration();
                 if (!String.IsNullOrEmpty(res))
                 {
                     LoadConfiguration(res);
@@ -354,7 +354,7 @@ namespace EvraRen
             // so the language is taken first.
             Object obj = this;
             m_objDtmChannel.ConfigurationRequest(ref obj);
-            commHeaderConfig.LanguageIs = (long)LangSel;
+            commHeaderConfig.LanguageIs = LangSel;
             // This runs after the configuration load, so the loaded values are not reset by the
             // caption update.
             this.ChangeLanguage(LangSel);
@@ -422,10 +422,9 @@ namespace EvraRen
 
             m_scanRange = deviceNode.ChildNodes[0].ChildNodes[6].ChildNodes[0].ChildNodes[0].ChildNodes[0].Attributes["string"].Value;
             {
-                string[] arrScanRange = new string[2];
                 // Splits "start-end", e.g. "3-10" into 3 and 10. A value without '-' leaves only
                 // one element, and the second index then throws.
-                arrScanRange = m_scanRange.Split('-');
+                string[] arrScanRange = m_scanRange.Split('-');
                 nudStartAddress.nUpDownControl.Value = Convert.ToInt32(arrScanRange[0]);
                 nudEndAddress.nUpDownControl.Value = Convert.ToInt32(arrScanRange[1]);
                 // Restores the start-below-end bounds for the loaded pair.
@@ -613,8 +612,7 @@ namespace EvraRen
                 LangSel = 1033; //Set Default Language
 
             }
-            String l = LangSel.ToString();
-            Globalization.SetCulture(l);
+            Globalization.SetCulture(LangSel.ToString());
             rsManager = Globalization.SetResource(path);
 
             if (m_objDtmChannel != null)
@@ -768,9 +766,8 @@ namespace EvraRen
             
             ResourceManager rm;
 
-            String l = language.ToString();
             // Only 1031 selects German; every other code, including 1033, falls back to en-US.
-            switch (l)
+            switch (language.ToString())
             {
                 case "1033":
                     selCulture = "en-US";

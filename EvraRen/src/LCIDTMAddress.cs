@@ -147,8 +147,7 @@ namespace EvraRen
             // This uses the thread culture that ChangeLanguage set, either en-US or de-de.
             m_PollAddress = nudAddr.nUpDownControl.Value.ToString(CultureInfo.CurrentCulture);
             m_Tag = txtTag.Text;
-            bool functioncall = m_objDtmChannel.SetDTMAddress(m_PollAddress, m_Tag);
-            if (functioncall == true)
+            if (m_objDtmChannel.SetDTMAddress(m_PollAddress, m_Tag))
             {
                 // The baseline moves only when the channel accepts the address, so a refused Apply
                 // keeps the last accepted value.
@@ -210,7 +209,7 @@ namespace EvraRen
             this.m_sControlInvokeId = invokeId;
 
             m_objDtmChannel = m_objDtm.objChannelforCtrls;
-            objsupport = (IBaseDtmControlSupport)m_objDtm.DtmKernel;
+            objsupport = m_objDtm.DtmKernel;
 
 
             //Get the device tag .Display it in text box.
@@ -311,7 +310,7 @@ namespace EvraRen
             // The close request goes out while the fields are still set. After they are nulled,
             // SetAddressInfo does nothing, but the button handlers must not run.
             objsupport.ActiveXControlCloseRequest(m_sControlInvokeId);
-            ((cSerialCommDTMChannel)m_objDtmChannel).ResetCtrlHandle("ChangeDTMAddress");
+            m_objDtmChannel.ResetCtrlHandle("ChangeDTMAddress");
             m_objDtm = null;
             m_objDtmChannel = null;
             objsupport = null;
