@@ -21,7 +21,7 @@ namespace DorneVex
         /// property, and Version is also the default member of the interface.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(64)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         void set_Version(
                     [In()]
                     [Out()]
@@ -33,7 +33,7 @@ namespace DorneVex
         /// both halves through this one dispatch ID.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(1745027073)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(68)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FHidden | System.Runtime.InteropServices.TypeLibFuncFlags.FBindable)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string get_Version();
 
@@ -42,7 +42,7 @@ namespace DorneVex
         /// replace any manager object it is given and the caller sees that replacement.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x6003000d)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)]
         object Initialize(
                     [In()]
@@ -70,7 +70,7 @@ namespace DorneVex
         /// into it during the persistence step.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60030014)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void ReadDtmProperties(
                     [In()]
                     [MarshalAs(UnmanagedType.Interface)]
@@ -82,7 +82,7 @@ namespace DorneVex
         /// expected to be able to read back.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60030015)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void WriteDtmProperties(
                     [In()]
                     [MarshalAs(UnmanagedType.Interface)]
@@ -94,7 +94,7 @@ namespace DorneVex
         /// including Empty.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x6003001d)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool ReleaseAction(
                     [In()]
                     [MarshalAs(UnmanagedType.Struct)]
@@ -106,84 +106,84 @@ namespace DorneVex
         /// whether the action was taken.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60030028)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnAuditTrailEventAction(
                     [In()]
                     [Out()]
                     ref object[] sAttribute);
 
         [System.Runtime.InteropServices.DispIdAttribute(0x60030039)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnChannelFunctionChangedAction(
                     [In()]
                     [Out()]
                     ref object[] sAttribute);
 
         [System.Runtime.InteropServices.DispIdAttribute(0x6003003b)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnDownloadFinishedAction(
                     [In()]
                     [Out()]
                     ref object[] objAttribute);
 
         [System.Runtime.InteropServices.DispIdAttribute(0x6003003d)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnErrorMessageAction(
                     [In()]
                     [Out()]
                     ref object[] sAttribute);
 
         [System.Runtime.InteropServices.DispIdAttribute(0x60030040)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnInvokedFunctionFinishedAction(
                     [In()]
                     [Out()]
                     ref object[] objAttribute);
 
         [System.Runtime.InteropServices.DispIdAttribute(0x60030043)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnOnlineStateChangedAction(
                     [In()]
                     [Out()]
                     ref object[] objAttribute);
 
         [System.Runtime.InteropServices.DispIdAttribute(0x60030045)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnParameterChangedAction(
                     [In()]
                     [Out()]
                     ref object[] sAttribute);
 
         [System.Runtime.InteropServices.DispIdAttribute(0x60030047)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnPreparedToReleaseAction(
                     [In()]
                     [Out()]
                     ref object[] sAttribute);
 
         [System.Runtime.InteropServices.DispIdAttribute(0x6003004a)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnPrintAction(
                     [In()]
                     [Out()]
                     ref object[] sAttribute);
 
         [System.Runtime.InteropServices.DispIdAttribute(0x6003004c)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnProgressAction(
                     [In()]
                     [Out()]
                     ref object[] objAttribute);
 
         [System.Runtime.InteropServices.DispIdAttribute(0x6003004e)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnScanResponseAction(
                     [In()]
                     [Out()]
                     ref object[] sAttribute);
 
         [System.Runtime.InteropServices.DispIdAttribute(0x60030050)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnUploadFinishedAction(
                     [In()]
                     [Out()]
@@ -194,7 +194,7 @@ namespace DorneVex
         /// in a signed int otherwise; the value must stay bit-for-bit equal to the type library.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60020001)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [return: System.Runtime.InteropServices.ComAliasNameAttribute("BRAVIRENFdtNet.FdtXmlDocument")]
         string Compare();
@@ -204,7 +204,7 @@ namespace DorneVex
         /// library alias and does not validate the content.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020020))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [return: System.Runtime.InteropServices.ComAliasNameAttribute("BRAVIRENFdtNet.FdtXmlDocument")]
         string GetDeviceStatus();
@@ -214,7 +214,7 @@ namespace DorneVex
         /// is returned.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020024))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [return: System.Runtime.InteropServices.ComAliasNameAttribute("BRAVIRENFdtNet.FdtXmlDocument")]
         string GetParameters(
@@ -228,7 +228,7 @@ namespace DorneVex
         /// and supply the values.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x8002002b))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool SetParameters(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -240,7 +240,7 @@ namespace DorneVex
                     string FdtXmlDocument);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x8002002d))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnChildParameterChanged(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -251,7 +251,7 @@ namespace DorneVex
         /// has to be passed to both.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x8002002e))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnLockDataSet(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -261,7 +261,7 @@ namespace DorneVex
                     string userName);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020035))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnParameterChanged(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -276,7 +276,7 @@ namespace DorneVex
         /// was accepted.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020040))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnUnlockDataSet(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -290,7 +290,7 @@ namespace DorneVex
         /// it.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60020006)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnControlInit(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -298,7 +298,7 @@ namespace DorneVex
                     string invokeId);
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60020007)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void CloseRequest(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -306,7 +306,7 @@ namespace DorneVex
                     string invokeId);
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60020008)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool ActiveXControlCloseRequest(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -314,22 +314,22 @@ namespace DorneVex
                     string invokeId);
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60020009)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool SaveRequest();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x6002000a)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool LockRequest();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x6002000b)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool UnlockRequest();
 
         /// <summary>
         /// The error text is passed as plain text, not as an XML document.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x8002001f))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnErrorMessage(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -343,7 +343,7 @@ namespace DorneVex
         /// should be visible.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020027))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnProgress(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -361,7 +361,7 @@ namespace DorneVex
         /// request ended.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020041))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnUploadFinished(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -374,7 +374,7 @@ namespace DorneVex
         /// The invoke ID matches the one passed to DownloadRequest.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020022))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnDownloadFinished(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -384,7 +384,7 @@ namespace DorneVex
                     bool success);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020023))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnApplicationClosed(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -392,14 +392,14 @@ namespace DorneVex
                     string invokeId);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020025))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnFunctionChanged(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
                     string systemTag);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020028))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnChannelFunctionChanged(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -410,7 +410,7 @@ namespace DorneVex
                     string channelPath);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020038))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnPrint(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -421,14 +421,14 @@ namespace DorneVex
                     string functionCall);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020039))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnNavigation(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
                     string systemTag);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020032))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnOnlineStateChanged(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -437,7 +437,7 @@ namespace DorneVex
                     bool onlineState);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020036))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnPreparedToRelease(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -448,14 +448,14 @@ namespace DorneVex
         /// renumbered to follow the ones around it.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60020036)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnPreparedToReleaseCommunication(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
                     string systemTag);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x8002002f))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnInvokedFunctionFinished(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -465,7 +465,7 @@ namespace DorneVex
                     bool success);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x8002003b))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnScanResponse(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -481,14 +481,14 @@ namespace DorneVex
         /// system tag, with audit-trail events in between.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x8002000d))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnStartTransaction(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
                     string systemTag);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x8002000e))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         void OnAuditTrailEvent(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -499,7 +499,7 @@ namespace DorneVex
                     string logEntry);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x8002000f))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool OnEndTransaction(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -510,7 +510,7 @@ namespace DorneVex
         /// it was accepted.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020010))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool CancelAction(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -522,7 +522,7 @@ namespace DorneVex
         /// with the same invoke ID.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x8002001a))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool DownloadRequest(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -537,7 +537,7 @@ namespace DorneVex
         /// Completion arrives later through OnUploadFinished with the same invoke ID.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020034))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool UploadRequest(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -552,7 +552,7 @@ namespace DorneVex
         /// Passes the system tag and container interface this instance runs in.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x6002000e)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool Environment(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -562,7 +562,7 @@ namespace DorneVex
                     BRAVIRENFdtNet.IFdtContainer container);
         
         [System.Runtime.InteropServices.DispIdAttribute(0x6002000f)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool InitNew(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -570,7 +570,7 @@ namespace DorneVex
                     string deviceType);
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60020010)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool Config(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -578,7 +578,7 @@ namespace DorneVex
                     string userInfo);
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60020011)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool SetCommunication(
                     [In()]
                     [MarshalAs(UnmanagedType.Interface)]
@@ -589,29 +589,29 @@ namespace DorneVex
         /// first, then ReleaseCommunication.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60020012)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool PrepareToRelease();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60020002)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool PrepareToReleaseCommunication();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60020003)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool ReleaseCommunication();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60020017)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool PrepareToDelete();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60020019)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool SetLanguage(
                     [In()]
                     int languageId);
         
         [System.Runtime.InteropServices.DispIdAttribute(0x6002001a)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [return: System.Runtime.InteropServices.ComAliasNameAttribute("BRAVIRENFdtNet.FdtXmlDocument")]
         string GetFunctions(
@@ -625,7 +625,7 @@ namespace DorneVex
         /// OnInvokedFunctionFinished.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x600200a5)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool InvokeFunctionRequest(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -637,7 +637,7 @@ namespace DorneVex
                     string functionCall);
         
         [System.Runtime.InteropServices.DispIdAttribute(0x600200a6)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool PrivateDialogEnabled(
                     [In()]
                     bool enabled);
@@ -647,7 +647,7 @@ namespace DorneVex
         /// resolved either way.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x8002000b))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [return: System.Runtime.InteropServices.ComAliasNameAttribute("BRAVIRENFdtNet.FdtUUIDString")]
         string GetActiveXGuid(
@@ -657,7 +657,7 @@ namespace DorneVex
                     string functionCall);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x8002000c))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         string GetActiveXProgId(
                     [In()]
@@ -670,7 +670,7 @@ namespace DorneVex
         /// exactly as written.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60020013)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool StartApplication(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -685,7 +685,7 @@ namespace DorneVex
                     string windowTiltle);
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60020014)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool ExitApplication(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
@@ -696,30 +696,30 @@ namespace DorneVex
         /// Returns a COM collection interface rather than an XML document.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(0x60020015)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)]
         BRAVIRENFdtNet.IFdtChannelCollection GetChannels();
         
         [System.Runtime.InteropServices.DispIdAttribute(0x60020016)]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool Verify();
         
         /// <summary>
         /// Starts a comparison session, which ReleaseCompare ends; Compare returns the result.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020014))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool InitCompare(
                     [In()]
                     [MarshalAs(UnmanagedType.BStr)]
                     string systemTag);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020015))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool ReleaseCompare();
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020016))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [return: System.Runtime.InteropServices.ComAliasNameAttribute("BRAVIRENFdtNet.FdtXmlDocument")]
         string GetDocumentation(
@@ -732,21 +732,21 @@ namespace DorneVex
         /// Import and Export work on a COM IStream supplied by the caller, which owns that stream.
         /// </summary>
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020017))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool Import(
                     [In()]
                     [MarshalAs(UnmanagedType.Interface)]
                     BRAVIRENFdtNet.IStream stream);
 
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020018))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         bool Export(
                     [In()]
                     [MarshalAs(UnmanagedType.Interface)]
                     BRAVIRENFdtNet.IStream stream);
         
         [System.Runtime.InteropServices.DispIdAttribute(unchecked((int)0x80020019))]
-        [System.Runtime.InteropServices.TypeLibFuncAttribute(((System.Int16)(1)))]
+        [System.Runtime.InteropServices.TypeLibFuncAttribute(System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted)]
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [return: System.Runtime.InteropServices.ComAliasNameAttribute("BRAVIRENFdtNet.FdtXmlDocument")]
         string GetInformation();

@@ -148,10 +148,10 @@ namespace EvraRen
         /// </summary>
         private void setScanAddresses(int curMinAddrs, int curMaxAddrs)
         {
-            nudStartAddress.nUpDownControl.Minimum = 0;
+            nudStartAddress.nUpDownControl.Minimum = ADDRS_MIN;
             nudStartAddress.nUpDownControl.Value = curMinAddrs;
 
-            nudEndAddress.nUpDownControl.Maximum = 15;
+            nudEndAddress.nUpDownControl.Maximum = ADDRS_MAX;
             nudEndAddress.nUpDownControl.Value = curMaxAddrs;
 
             // These two bounds are derived from the values just set. Any caller that changes a
@@ -533,35 +533,35 @@ namespace EvraRen
         /// </summary>
         private void setConnectionStateInStatusBar(string connectionState)
         {
-            if (connectionState == "Not Connected")
+            if (connectionState == DTMConstants.NOTCONNECTED)
             {
                 commStatusStrip1.SetConnectionState = rsManager.GetString("NOT-CON");
-                commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images["Disconnected.ico"];
+                commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images[DTMConstants.IconDisconnected];
             }
-            else if (connectionState == "Connected")
+            else if (connectionState == DTMConstants.CONNECTED)
             {
                 commStatusStrip1.SetConnectionState = rsManager.GetString("CON");
-                commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images["Connected.ico"];
+                commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images[DTMConstants.IconConnect];
             }
-            else if (connectionState == "STANDBY")
+            else if (connectionState == DTMConstants.STANDBY)
             {
                 commStatusStrip1.SetConnectionState = rsManager.GetString("STANDBY");
-                commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images["STANDBY.ICO"];
+                commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images[DTMConstants.IconStandby];
             }
-            else if (connectionState == "CONNECTING")
+            else if (connectionState == DTMConstants.CONNECTING)
             {
                 commStatusStrip1.SetConnectionState = rsManager.GetString("CONNECTING");
-                commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images["CONNECTING.ICO"];
+                commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images[DTMConstants.IconConnecting];
             }
-            else if (connectionState == "DISCONNECTING")
+            else if (connectionState == DTMConstants.DISCONNECTING)
             {
                 commStatusStrip1.SetConnectionState = rsManager.GetString("DISCONNECTING");
-                commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images["DISCONNECTING.ICO"];
+                commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images[DTMConstants.IconDisconnecting];
             }
-            else if (connectionState == "DISTURBED")
+            else if (connectionState == DTMConstants.DISTURBED)
             {
                 commStatusStrip1.SetConnectionState = rsManager.GetString("DISTURBED");
-                commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images["DISTURBED.ICO"];
+                commStatusStrip1.GetStatusStrip.Items[0].Image = commStatusStrip1.GetImageList.Images[DTMConstants.IconDisturbed];
             }
         }
 
@@ -625,7 +625,7 @@ namespace EvraRen
                 if (StatusInfoNodes.Count > 0 && StatusInfoNodes[0].Name == "StatusInfo")
                 {
                     setConnectionStateInStatusBar(StatusInfoNodes[0].Attributes[1].Value);
-                    if (StatusInfoNodes[0].Attributes[0].Value == "Configured")
+                    if (StatusInfoNodes[0].Attributes[0].Value == DTMConstants.CONFIGURED)
                     {
                         pnlSettings.Enabled = true;
                         grpCommPort.Enabled = true;
