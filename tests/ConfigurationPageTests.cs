@@ -35,7 +35,7 @@ namespace EvraRen.Tests
         }
 
         [Fact]
-        public void C1_NewDtmShowsDefaultsInEnglish()
+        public void NewDtmShowsDefaultsInEnglish()
         {
             using (TestFrame frame = new TestFrame(0))
             {
@@ -49,7 +49,7 @@ namespace EvraRen.Tests
         }
 
         [Fact]
-        public void C1_StoredConfigurationShowsInGerman()
+        public void StoredConfigurationShowsInGerman()
         {
             using (TestFrame frame = new TestFrame(1031))
             {
@@ -62,7 +62,7 @@ namespace EvraRen.Tests
         }
 
         [Fact]
-        public void C2_ApplyStoresTheBoxesAndTheNextPageShowsThem()
+        public void ApplyStoresTheBoxesAndTheNextPageShowsThem()
         {
             using (TestFrame frame = new TestFrame())
             {
@@ -87,7 +87,7 @@ namespace EvraRen.Tests
         }
 
         [Fact]
-        public void C3_OkSavesAndClosesThroughKernelAndFrame()
+        public void OkSavesAndClosesThroughKernelAndFrame()
         {
             using (TestFrame frame = new TestFrame())
             {
@@ -103,7 +103,7 @@ namespace EvraRen.Tests
         }
 
         [Fact]
-        public void C4_CancelClosesWithoutSaving()
+        public void CancelClosesWithoutSaving()
         {
             using (TestFrame frame = new TestFrame())
             {
@@ -128,7 +128,7 @@ namespace EvraRen.Tests
         }
 
         [Fact]
-        public void C4_ClosedPageLeavesTheChannelEvenWhenTheKernelRefuses()
+        public void ClosedPageLeavesTheChannelEvenWhenTheKernelRefuses()
         {
             using (TestFrame frame = new TestFrame())
             {
@@ -144,7 +144,7 @@ namespace EvraRen.Tests
         }
 
         [Fact]
-        public void C6_ResetToDefaultPutsDefaultsInTheBoxesOnly()
+        public void ResetToDefaultPutsDefaultsInTheBoxesOnly()
         {
             using (TestFrame frame = new TestFrame())
             {
@@ -158,7 +158,7 @@ namespace EvraRen.Tests
         }
 
         [Fact]
-        public void C7_UpdatePortListReadsTheMachinesPorts()
+        public void UpdatePortListReadsTheMachinesPorts()
         {
             using (TestFrame frame = new TestFrame())
             {
@@ -174,7 +174,7 @@ namespace EvraRen.Tests
         }
 
         [Fact]
-        public void C8_StateOtherThanConfiguredLocksEditing()
+        public void StateOtherThanConfiguredLocksEditing()
         {
             using (TestFrame frame = new TestFrame())
             {
@@ -194,7 +194,7 @@ namespace EvraRen.Tests
         [Theory]
         [InlineData(1033, "The serial port that the HART modem is connected to", "(Others)")]
         [InlineData(1031, "Der serielle Port, an dem das HART-Modem angeschlossen ist", "(Weitere)")]
-        public void C9_TooltipsComeFromResourcesAndBaudListByLanguage(int language, string portTip, string baudTip)
+        public void TooltipsComeFromResourcesAndBaudListByLanguage(int language, string portTip, string baudTip)
         {
             using (TestFrame frame = new TestFrame(language))
             {

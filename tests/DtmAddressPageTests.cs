@@ -11,7 +11,7 @@ namespace EvraRen.Tests
         }
 
         [Fact]
-        public void A1_NewDtmShowsAddressZero()
+        public void NewDtmShowsAddressZero()
         {
             using (TestFrame frame = new TestFrame())
             {
@@ -23,7 +23,7 @@ namespace EvraRen.Tests
         }
 
         [Fact]
-        public void A2_ApplyStoresAddressAndTheNextPageShowsIt()
+        public void ApplyStoresAddressAndTheNextPageShowsIt()
         {
             using (TestFrame frame = new TestFrame())
             {
@@ -39,7 +39,7 @@ namespace EvraRen.Tests
         [Theory]
         [InlineData(0, 7)]
         [InlineData(1, 0)]
-        public void A3_OkSavesAndCancelDropsThenBothClose(int button, int expected)
+        public void OkSavesAndCancelDropsThenBothClose(int button, int expected)
         {
             using (TestFrame frame = new TestFrame())
             {

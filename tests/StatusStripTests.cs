@@ -4,7 +4,7 @@ using Xunit;
 namespace EvraRen.Tests
 {
     /// <summary>
-    /// C8 and A4: the channel's status reaches every open page's status strip.
+    /// The channel's status reaches every open page's status strip.
     /// </summary>
     public class StatusStripTests
     {
