@@ -347,7 +347,7 @@ namespace EvraRen
         /// <summary>
         /// Handle the user rights in the status bar 
         /// </summary>
-        /// <param name="p"></param>
+        /// <param name="userRights"></param>
         private void setUserRightsinStatusBar(string userRights)
         {
             // When the key has no translation, the raw key text is shown. This needs
